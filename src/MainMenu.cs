@@ -5,7 +5,7 @@ public class MainMenu : UnityEngine.MonoBehaviour
 {
     public virtual void Update()
     {
-        UnityEngine.Touch touch = new UnityEngine.Touch();
+        UnityEngine.Touch touch;
         // Only the first touch counts, and only in its Began phase, so a held finger fires once.
         if (UnityEngine.Input.touchCount > 0 && UnityEngine.Input.GetTouch(0).phase == UnityEngine.TouchPhase.Began)
         {

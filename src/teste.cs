@@ -5,7 +5,7 @@ public class teste : UnityEngine.MonoBehaviour
 {
     public virtual void Update()
     {
-        UnityEngine.Touch touch = new UnityEngine.Touch();
+        UnityEngine.Touch touch;
         if (UnityEngine.Input.touchCount > 0 && UnityEngine.Input.GetTouch(0).phase == UnityEngine.TouchPhase.Began)
         {
             touch = UnityEngine.Input.GetTouch(0);
